@@ -4,18 +4,13 @@ namespace Erp.Adapters
 {
     using System;
     using System.Data;
-    using System.ServiceModel;
     using Ice;
     using Ice.Lib;
     using Ice.Lib.Searches;
     using Ice.Lib.Framework;
-    using Ice.Lib.ExtendedProps;
-    using Ice.Lib.BpmDataLib;
-    using Ice.Lib.Customization;
     using Ice.Lib.ClassAttribute;
     using Ice.Core;
     using Ice.Bpm;
-    using Epicor.ServiceModel.Channels;
 
     /// <summary>
     /// Client Adapter class for GenActualCostAlloc functionality and business logic.

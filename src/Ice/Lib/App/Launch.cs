@@ -2,7 +2,6 @@ namespace Ice.Lib.App
 {
     using Erp.UI.Proc.GenActualCostAlloc;
     using Ice.Lib.Framework;
-    using Ice.UI.FormFunctions;
 
     public class Launch : EpiBaseLaunch
     {

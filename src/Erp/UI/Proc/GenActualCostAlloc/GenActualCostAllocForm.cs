@@ -7,11 +7,8 @@ namespace Erp.UI.Proc.GenActualCostAlloc
     using Ice.Lib;
     using Ice.Lib.Framework;
     using Ice.Lib.Searches;
-    using Ice.Lib.ExtendedProperties;
-    using Ice.Lib.Customization;
     using Ice.Lib.Report;
     using Ice.Common;
-    using Ice.UI.FormFunctions;
 
     /// <summary>
     /// Contains the menu items and main panel for the user interface.
@@ -90,7 +87,7 @@ namespace Erp.UI.Proc.GenActualCostAlloc
 				{
 					// Launch options that are neither agent nor process arguments are treated as a
 					// plain parameter set and passed straight to the transaction.
-					trans.SetParameters(LaunchFormOptions.ValueIn as System.Collections.Generic.HashSet<object>);
+					trans.SetParameters(LaunchFormOpts.ValueIn as System.Collections.Generic.HashSet<object>);
 				}
 			}
             // Parameters are loaded before the base load runs, so the base class works with the

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-using Ice.UI.FormFunction;
 using Ice.Lib.Framework;
-using Ice.Lib.ExtendedProps;
-using Ice.Lib.ErrorHandler;
-using Ice.BL;
 
 using Erp.Adapters;
 using Erp.UI;
