@@ -179,7 +179,7 @@ namespace Ice.Lib.Framework
             if (schedNum == 0)
             {
                 adapterRunDirect();
-                Done(mode + ": the task was run now.");
+                Done(mode + ": the task entry was added to the task list.");
                 return;
             }
             DataRow schedule = Schedules.Rows.Cast<DataRow>().First(row => (int)row["AgentSchedNum"] == schedNum);

@@ -47,6 +47,7 @@ namespace Erp.UI.Proc.GenActualCostAlloc
 
             setupRowRules();
 
+            adapter.ProcData.GenActualCostAllocParam.ColumnChanged += new DataColumnChangeEventHandler(ReportParms_ColumnChanged);
         }
 
         private void setupRowRules()
