@@ -25,6 +25,7 @@ namespace Host
                 PlantID = ConfigurationManager.AppSettings["Site"],
                 StorePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["Store"]),
             };
+            Application.ThreadException += (sender, e) => Ice.Lib.ExceptionBox.Show(e.Exception);
             Application.Run(Open(session, args));
         }
 
