@@ -7,7 +7,7 @@ namespace Tests
     {
         [Theory]
         [InlineData("CAT", "CAT", 7)]
-        [InlineData("S1", "7", 0)]
+        [InlineData("S1", "S1", 7)]
         public void LaunchedValuesFillTheFields(string category, string shownCategory, int shownNumber)
         {
             Form form = Open("--values", "S1", category, "7");
@@ -28,6 +28,19 @@ namespace Tests
             Assert.Equal(2, Find<ComboBox>(form, "cboSchedule").SelectedValue);
             Click(form, "GenerateTool");
             Assert.Single(Stored("AgentTask").Rows);
+
+            var adapter = new Erp.Adapters.GenActualCostAllocAdapter(new Ice.Lib.App.Launch { Session = Session });
+            adapter.BOConnect();
+            adapter.GetParamsFromAgent("SystemTaskAgent", 2, 1);
+            Assert.Equal("CAT", adapter.ProcData.GenActualCostAllocParam.Rows[0]["ActualCostingCategoryID"]);
+        }
+
+        [Fact]
+        public void AnAgentTaskThatIsNotThereLeavesTheNewParameters()
+        {
+            Form form = Open("--agent", "SystemTaskAgent", "1", "9");
+
+            Assert.Equal(new object[] { "MfgSys", "", 0 }, Shown(form));
         }
 
         [Fact]

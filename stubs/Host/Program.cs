@@ -43,7 +43,7 @@ namespace Host
             switch (args.FirstOrDefault())
             {
                 case "--values":
-                    return new LaunchFormOptions { ValueIn = new HashSet<object>(args.Skip(1)) };
+                    return new LaunchFormOptions { ValueIn = new List<object>(args.Skip(1)) };
                 case "--agent":
                     return new ReportArgs { agentID = args[1], angetSchedNum = long.Parse(args[2]), agentTaskNum = int.Parse(args[3]) };
                 case "--process":

@@ -110,10 +110,9 @@ namespace Erp.Adapters
             try
             {
                 tempDS = this.procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                // The agent's parameters replace the local data only when a parameter row already
-                // exists; otherwise the fetched set is discarded and the local data stays as it
-                // was.
-                if (procData.GenActualCostAllocParam.Count > 0)
+                // The agent's parameters replace the local data only when the agent returned a
+                // parameter row; otherwise the local data stays as it was.
+                if (tempDS.GenActualCostAllocParam.Count > 0)
                 {
                     this.procData.Clear();
                     this.procData.Merge(tempDS, false, MissingSchemaAction.Ignore);

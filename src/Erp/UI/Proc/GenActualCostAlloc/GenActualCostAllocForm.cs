@@ -87,7 +87,7 @@ namespace Erp.UI.Proc.GenActualCostAlloc
 				{
 					// Launch options that are neither agent nor process arguments are treated as a
 					// plain parameter set and passed straight to the transaction.
-					trans.SetParameters(LaunchFormOpts.ValueIn as System.Collections.Generic.HashSet<object>);
+					trans.SetParameters(LaunchFormOpts.ValueIn as System.Collections.Generic.ICollection<object>);
 				}
 			}
             // Parameters are loaded before the base load runs, so the base class works with the

@@ -95,7 +95,7 @@ namespace Erp.UI.Proc.GenActualCostAlloc
         protected override void adapterGetParamsFromAgent(string agentID, Int64 angetSchedNum, int agentTaskNum)
         {
             adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-            // loadParams runs only when the adapter returned a parameter row.
+            // loadParams runs only when the view holds a parameter row.
             if (ReportParmsView.dataView.Count > 0)
                 loadParams();
         }
@@ -200,14 +200,12 @@ namespace Erp.UI.Proc.GenActualCostAlloc
             preSubmit();
             adapter.SaveProcessTask();
         }
-        public void SetParameters(HashSet<object> inputValues)
+        public void SetParameters(ICollection<object> inputValues)
         {
             object[] values = { string.Empty, string.Empty, 0 };
-            // CopyTo writes over the defaults in place, so a set with fewer than three items
-            // leaves Plant or category empty or the number 0, and more than three throws. Equal
-            // values collapse in a HashSet, so {"A", "A", 5} yields "A", 5, 0 and the number lands
-            // in the category slot.
-            inputValues.CopyTo(values);
+            // CopyTo writes over the defaults in place, in the collection's order, so fewer than
+            // three items leave Plant or category empty or the number 0, and more than three throw.
+            inputValues.CopyTo(values, 0);
 
             // All three fields are written inside one edit so the row is committed once at
             // EndEdit.
