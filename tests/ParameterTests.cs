@@ -6,13 +6,13 @@ namespace Tests
     public class ParameterTests : FormTest
     {
         [Theory]
-        [InlineData("CAT", "CAT", 7)]
-        [InlineData("S1", "S1", 7)]
-        public void LaunchedValuesFillTheFields(string category, string shownCategory, int shownNumber)
+        [InlineData("CAT")]
+        [InlineData("S1")]
+        public void LaunchedValuesFillTheFields(string category)
         {
             Form form = Open("--values", "S1", category, "7");
 
-            Assert.Equal(new object[] { "S1", shownCategory, shownNumber }, Shown(form));
+            Assert.Equal(new object[] { "S1", category, 7 }, Shown(form));
         }
 
         [Fact]
