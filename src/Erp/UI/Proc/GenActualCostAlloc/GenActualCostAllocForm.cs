@@ -55,7 +55,7 @@ namespace Erp.UI.Proc.GenActualCostAlloc
             // that step reads it through the field.
             trans = (Transaction)iTrans;
 
-            ((EpiTransaction)trans).StatusPanel = baseStatusBar.Panels["sbpStatus"];
+            trans.StatusPanel = baseStatusBar.Panels["sbpStatus"];
             SetupToolbarImages( baseToolbarsManager );
         }
         #endregion
@@ -74,14 +74,14 @@ namespace Erp.UI.Proc.GenActualCostAlloc
 					// Launched from a scheduled agent task, so the parameters are read back from
 					// that agent, schedule and task.
 					var reportArgs = (ReportArgs) LaunchFormOpts;
-					((EpiProcedureTrans)trans).GetParamsFromAgent(reportArgs.agentID, reportArgs.angetSchedNum, reportArgs.agentTaskNum);
+					trans.GetParamsFromAgent(reportArgs.agentID, reportArgs.angetSchedNum, reportArgs.agentTaskNum);
 				}
 				else if(LaunchFormOpts is ProcessArgs)
 				{
 					// Launched from a process task definition, so the parameters come from the
 					// stored task for that company, system code, process and task number.
 					var processArgs = (ProcessArgs) LaunchFormOpts;
-					((EpiProcedureTrans)trans).GetParamTaskDef(processArgs.processCompany, processArgs.processSystemCode, processArgs.processID, processArgs.taskNum);
+					trans.GetParamTaskDef(processArgs.processCompany, processArgs.processSystemCode, processArgs.processID, processArgs.taskNum);
 				}
 				else
 				{
@@ -675,7 +675,7 @@ namespace Erp.UI.Proc.GenActualCostAlloc
         {
             try
             {
-                ((EpiProcedureTrans)trans).Delete();
+                trans.Delete();
             }
             catch
             {
@@ -707,7 +707,7 @@ namespace Erp.UI.Proc.GenActualCostAlloc
             // Clear replaces the current parameters with a fresh set from the transaction.
             try
             {
-                ((EpiProcedureTrans)trans).GetNewParameters();
+                trans.GetNewParameters();
             }
             catch
             {
@@ -718,15 +718,15 @@ namespace Erp.UI.Proc.GenActualCostAlloc
         {
             // The schedule list is bound to the transaction's schedules: the description is shown
             // and the agent schedule number is stored.
-            mainPanel1.detailPanel1.cboSchedule.DataSource = ((EpiProcedureTrans)trans).Schedules;
+            mainPanel1.detailPanel1.cboSchedule.DataSource = trans.Schedules;
             mainPanel1.detailPanel1.cboSchedule.DisplayMember = "SchedDesc";
             mainPanel1.detailPanel1.cboSchedule.ValueMember = "AgentSchedNum";
             // Only the description column is left visible in the drop-down.
             mainPanel1.detailPanel1.cboSchedule.SetColumnFilter(new String[] { "SchedDesc" });
 
-            ((EpiProcedureTrans)trans).ReportParmsView.Notify(
-                 new EpiNotifyArgs(this, ((EpiProcedureTrans)trans).ReportParmsView.Row,
-                 ((EpiProcedureTrans)trans).ReportParmsView.Column));
+            trans.ReportParmsView.Notify(
+                 new EpiNotifyArgs(this, trans.ReportParmsView.Row,
+                 trans.ReportParmsView.Column));
         }
 
         /// <summary>
@@ -750,7 +750,7 @@ namespace Erp.UI.Proc.GenActualCostAlloc
         /// <param name="e"></param>
         protected override void OnClosing(CancelEventArgs e)
         {
-            ((EpiTransaction)trans).SetCurrentEvent(TransactionEvent.FormClosing);
+            trans.SetCurrentEvent(TransactionEvent.FormClosing);
             try
             {
                 // A business object error raised while closing keeps the form open rather than
@@ -788,26 +788,26 @@ namespace Erp.UI.Proc.GenActualCostAlloc
                 // Preview and Generate run the same process directly, differing only in the mode
                 // string passed.
                 case "PrintPreviewTool":
-                    ((EpiProcedureTrans)trans).RunDirect("Preview");
+                    trans.RunDirect("Preview");
                     break;
                 case "GenerateTool":
-                    ((EpiProcedureTrans)trans).RunDirect("Generate");
+                    trans.RunDirect("Generate");
                     break;
                 // Saving, loading and removing defaults act on the parameter values the
                 // transaction currently holds.
                 case "DefSaveTool":
-                    ((EpiTransaction)trans).SaveDefaults();
+                    trans.SaveDefaults();
 					break;
 				case "DefGetTool":
-					((EpiTransaction)trans).GetDefaults();
+					trans.GetDefaults();
 					break;
 				case "DefRemoveTool":
-					((EpiTransaction)trans).RemoveDefaults("");
+					trans.RemoveDefaults("");
 					break;
 				// Saves the current parameters as a scheduled process task instead of running them
 				// now.
 				case "ProcessTool":
-					((EpiProcedureTrans)trans).SaveProcessTask();
+					trans.SaveProcessTask();
 					break;
 
             }
