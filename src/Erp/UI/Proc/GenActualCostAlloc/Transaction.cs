@@ -123,9 +123,7 @@ namespace Erp.UI.Proc.GenActualCostAlloc
 
         protected override bool adapterGetDefaults()
         {
-            bool retVal = false;
-
-            retVal = adapter.GetDefaults();
+            bool retVal = adapter.GetDefaults();
 
             if (ReportParmsView.dataView.Count > 0)
                 loadParams();
@@ -150,12 +148,8 @@ namespace Erp.UI.Proc.GenActualCostAlloc
         //#TaskParamObjectModel-4253: Need to load default values from Get New
         protected override bool adapterGetNewParameters()
         {
-            bool retVal = true;
-
             clearFilters();
-            retVal = adapter.GetNewParameters();
-
-            return retVal;
+            return adapter.GetNewParameters();
         }
 
         private void ReportParms_ColumnChanged(object sender, DataColumnChangeEventArgs ea)
